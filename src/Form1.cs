@@ -95,7 +95,7 @@ namespace Quan_Ly_Thue_Xe
 
         /// <summary>
         /// Lowercases the whole name, then uppercases the first character and each character after
-        /// a run of spaces. The runs are kept, so "  nguyen   van a" becomes "Nguyen   Van A".
+        /// a run of spaces. Each run becomes one space, so "  nguyen   van a" becomes "Nguyen Van A".
         /// </summary>
         public string ChuanHoaTen(string HoTen)
         {
@@ -139,9 +139,8 @@ namespace Quan_Ly_Thue_Xe
         }
 
         /// <summary>
-        /// Finds the first row with this ID card in the Khách CMND column (index 5) and decides
-        /// from that row alone. Bicycle rows always come before motorbike rows, so the order of the
-        /// rows matters.
+        /// True when any row with this ID card in the CMND column (index 5) is not yet returned,
+        /// wherever that row stands in the list.
         /// </summary>
         private bool MuonHaiXe(string cmnd)
         {
@@ -152,15 +151,14 @@ namespace Quan_Ly_Thue_Xe
                 {
                     if (lsvDanhSachKhachThueXe.Items[i].SubItems[9].Text == "Chưa trả")
                         return true;
-                    return false;
                 }                
             }
             return false;
         }
 
         /// <summary>
-        /// Same rule as MuonHaiXe, keyed on the plate column (index 3). Bicycle rows show "None"
-        /// there.
+        /// Same rule as MuonHaiXe, keyed on the plate column (index 3), which holds normalised
+        /// plates. Bicycle rows show "None" there.
         /// </summary>
         private bool DaCoNguoiMuon(string bienso)
         {
@@ -171,7 +169,6 @@ namespace Quan_Ly_Thue_Xe
                 {
                     if (lsvDanhSachKhachThueXe.Items[i].SubItems[9].Text == "Chưa trả")
                         return true;
-                    return false;
                 }
             }
             return false;
@@ -365,22 +362,22 @@ namespace Quan_Ly_Thue_Xe
                 var item = lsvDanhSachKhachThueXe.SelectedItems[0];
                 if (item.SubItems[2].Text == "Xe Đạp")
                 {
-                    // The row is mapped back to its record through the ID card, so the first
-                    // record in the list with that card is the one edited.
-                    XeDap xd = CH.TimTheoSoCMND_XeDap(item.SubItems[5].Text);              
+                    // The rows list the bicycles, then the motorbikes, in list order, so the
+                    // row's index gives its record.
+                    XeDap xd = CH.LSTXEDAP[item.Index];
                     FORM_THONGTINTHUE Dialog = new FORM_THONGTINTHUE
                                                     (item.SubItems[0].Text, xd.NGAYGIOTHUE, 0, "", xd.HOTENKHACHHANG, xd.SOCMND, xd.SOGIOTHUE, xd.TIENDATRA, xd.TIENCHUATRA, xd.TINHTRANG, xd.GIATHUE_XEDAP, GiaThue100cc_XeMay, GiaThue250cc_XeMay);
                     Dialog.ShowDialog();
                     if(Dialog.Xoa==true)
                     {
-                        XoaXe(xd.SOCMND);
+                        XoaXe(xd);
                     }
                     else if(Dialog.Sua== true)
                     {
                         // The record is removed before the duplicate check so that its own row is
                         // not counted as a conflict. If the check fails, the old object is put
                         // back at the end of its list, which changes its position in the list.
-                        XoaXe(xd.SOCMND);
+                        XoaXe(xd);
                         if (MuonHaiXe(Dialog.SoCMND) == true)
                         {
                             CH.LSTXEDAP.Add(xd);
@@ -388,7 +385,7 @@ namespace Quan_Ly_Thue_Xe
                         }
                         else
                         {
-                            XeDap xeD = new XeDap(Dialog.HoTen, Dialog.SoCMND, Dialog.SoGioThue, Dialog.NgayGioThue, Dialog.TienDaTra, Dialog.TienChuaTra, Dialog.TinhTrang, GiaThue_XeDap);
+                            XeDap xeD = new XeDap(ChuanHoaTen(Dialog.HoTen), Dialog.SoCMND, Dialog.SoGioThue, Dialog.NgayGioThue, Dialog.TienDaTra, Dialog.TienChuaTra, Dialog.TinhTrang, xd.GIATHUE_XEDAP);
                             CH.LSTXEDAP.Add(xeD);
                         }
                         CapNhatLaiListView();
@@ -396,20 +393,20 @@ namespace Quan_Ly_Thue_Xe
                 }
                 else 
                 {
-                    XeMay xm = CH.TimTheoSoCMND_XeMay(item.SubItems[5].Text);                  
+                    XeMay xm = CH.LSTXEMAY[item.Index - CH.LSTXEDAP.Count];
                     FORM_THONGTINTHUE Dialog = new FORM_THONGTINTHUE
                                                     (item.SubItems[0].Text, xm.NGAYGIOTHUE, xm.LOAIXE, xm.BIENSO, xm.HOTENKHACHHANG, xm.SOCMND, xm.SOGIOTHUE, xm.TIENDATRA, xm.TIENCHUATRA, xm.TINHTRANG, GiaThue_XeDap, xm.GIATHUE_100CC, xm.GIATHUE_250CC);                  
                     Dialog.ShowDialog();
                     if (Dialog.Xoa == true)
                     {
-                        XoaXe(xm.SOCMND);
+                        XoaXe(xm);
                     }
                     else if (Dialog.Sua == true)
                     {
                         // Removed first for the same reason as the bicycle branch. On either
                         // conflict the untouched old record is re-added, and only on success is a
-                        // rebuilt record with the normalised name and plate added.
-                        XoaXe(xm.SOCMND);
+                        // rebuilt record with the normalised name and plate and its own rates added.
+                        XoaXe(xm);
                         if (MuonHaiXe(Dialog.SoCMND) == true)
                         {
                             CH.LSTXEMAY.Add(xm);
@@ -417,14 +414,14 @@ namespace Quan_Ly_Thue_Xe
                         }
                         else
                         {
-                            if(DaCoNguoiMuon(Dialog.BienSo)==true)
+                            if(DaCoNguoiMuon(ChuanHoaBienSo(Dialog.BienSo))==true)
                             {
                                 CH.LSTXEMAY.Add(xm);
                                 MessageBox.Show("Biển số xe vừa sửa đã có người mượn!", "Không thể sửa");
                             }
                             else
                             {
-                                XeMay xeM = new XeMay(ChuanHoaTen(Dialog.HoTen), Dialog.SoCMND, Dialog.SoGioThue, Dialog.NgayGioThue, Dialog.TienDaTra, Dialog.TienChuaTra, Dialog.TinhTrang, ChuanHoaBienSo(Dialog.BienSo), Dialog.LoaiXe, GiaThue100cc_XeMay, GiaThue250cc_XeMay);
+                                XeMay xeM = new XeMay(ChuanHoaTen(Dialog.HoTen), Dialog.SoCMND, Dialog.SoGioThue, Dialog.NgayGioThue, Dialog.TienDaTra, Dialog.TienChuaTra, Dialog.TinhTrang, ChuanHoaBienSo(Dialog.BienSo), Dialog.LoaiXe, xm.GIATHUE_100CC, xm.GIATHUE_250CC);
                                 CH.LSTXEMAY.Add(xeM);
                             }
                         }                       
@@ -436,29 +433,12 @@ namespace Quan_Ly_Thue_Xe
         }
 
         /// <summary>
-        /// Removes at most one record from each list whose card matches. The counts are taken
-        /// before the loops, which is sound only because each loop stops right after its removal.
+        /// Removes this one record, a XeDap or a XeMay, from its list, then rebuilds the rows.
         /// </summary>
-        public void XoaXe(string cmnd)
+        public void XoaXe(object xe)
         {
-            int SLXeDap = CH.LSTXEDAP.Count;
-            int SLXeMay = CH.LSTXEMAY.Count;
-            for(int i=0; i<SLXeDap; i++)
-            {
-                if(CH.LSTXEDAP[i].SOCMND == cmnd)
-                {
-                    CH.LSTXEDAP.RemoveAt(i);
-                    break;
-                }
-            }
-            for (int i = 0; i < SLXeMay; i++)
-            {
-                if (CH.LSTXEMAY[i].SOCMND == cmnd)
-                {
-                    CH.LSTXEMAY.RemoveAt(i);
-                    break;
-                }
-            }
+            CH.LSTXEDAP.Remove(xe as XeDap);
+            CH.LSTXEMAY.Remove(xe as XeMay);
             CapNhatLaiListView();
 
         }
