@@ -76,8 +76,9 @@ namespace Quan_Ly_Thue_Xe
                 OpenFileDialog openFile = new OpenFileDialog();
                 openFile.Title = "Open file";
                 openFile.Filter = "Text|*.txt";
-                // Several files can be chosen. Each one is read into the same store in turn, and
-                // any exception ends up in the single message below.
+                // Several files can be chosen. Each one is read into the same store in turn. Any
+                // exception ends up in the single message below, after the rows read so far are
+                // shown.
                 openFile.Multiselect = true;
                 if (openFile.ShowDialog() == DialogResult.OK)
                 {
@@ -89,6 +90,7 @@ namespace Quan_Ly_Thue_Xe
             }
             catch
             {
+                CapNhatLaiListView();
                 MessageBox.Show("Không thể đọc được dữ liệu!", "Thông báo");
             }           
         }
@@ -123,18 +125,18 @@ namespace Quan_Ly_Thue_Xe
             for (int i = 0; i < BienSo.Length; i++)
             {
                 // Characters outside the digit and letter ranges are skipped. A run of them is
-                // stepped over, and the next kept character is appended.
+                // stepped over, and the next kept character, if any, is appended.
                 if (!((BienSo[i] >= '0' && BienSo[i] <= '9') || (BienSo[i] >= 'A' && BienSo[i] <= 'z')))
                 {
-                    while (!((BienSo[i] >= '0' && BienSo[i] <= '9') || (BienSo[i] >= 'A' && BienSo[i] <= 'z'))) i++;
+                    while (i < BienSo.Length && !((BienSo[i] >= '0' && BienSo[i] <= '9') || (BienSo[i] >= 'A' && BienSo[i] <= 'z'))) i++;
                 }
-                BienSo_Chuan += BienSo[i].ToString();
+                if (i < BienSo.Length) BienSo_Chuan += BienSo[i].ToString();
             }
             // The dash and the space are inserted at fixed positions in the stripped string, so
-            // "59A12345" becomes "59-A1 2345". Input with fewer than five kept characters makes
-            // the second insert throw.
-            BienSo_Chuan = BienSo_Chuan.Insert(2, "-");
-            BienSo_Chuan = BienSo_Chuan.Insert(5, " ");
+            // "59A12345" becomes "59-A1 2345". Shorter input gets only the inserts that fit, so a
+            // partial plate such as "59A" becomes "59-A".
+            if (BienSo_Chuan.Length >= 2) BienSo_Chuan = BienSo_Chuan.Insert(2, "-");
+            if (BienSo_Chuan.Length >= 5) BienSo_Chuan = BienSo_Chuan.Insert(5, " ");
             return BienSo_Chuan.ToUpper().ToString();
         }
 

@@ -15,6 +15,8 @@ namespace Quan_Ly_Thue_Xe.Tests
             {
                 app.Them(0, "nguyen van a", "111", "3");
                 app.Them(2, "tran b", "222", "2", "59a12345");
+                app.Them(1, "le c", "333", "1", "59b1-2345.");
+                Assert.Equal("59-B1 2345", app.Row(2)[3]);
                 Assert.Equal(new[] { "Xe Đạp", "None", "Nguyen Van A", "111", "3", "15000", "15000", "Chưa trả" }, app.Row(0).Skip(2));
                 Assert.Equal(new[] { "Xe máy 250cc", "59-A1 2345", "Tran B", "222", "2", "200000", "200000", "Chưa trả" }, app.Row(1).Skip(2));
             }
@@ -130,6 +132,8 @@ namespace Quan_Ly_Thue_Xe.Tests
                 app.Click("TSMI_TimKiem", f => { App.Set(f, "txtChuoiCanTim", "3"); App.Pick(f, "cboTimTheo", 1); App.Press(f, "btnTim"); });
                 Assert.Equal(new[] { Color.White, Color.Red, Color.White }, colors());
                 var seen = app.Click("TSMI_TimKiem", f => { App.Set(f, "txtChuoiCanTim", "59z99999"); App.Pick(f, "cboTimTheo", 2); App.Press(f, "btnTim"); });
+                Assert.Equal("Thông báo: Không tìm thấy!", seen[1]);
+                seen = app.Click("TSMI_TimKiem", f => { App.Set(f, "txtChuoiCanTim", "59a"); App.Pick(f, "cboTimTheo", 2); App.Press(f, "btnTim"); });
                 Assert.Equal("Thông báo: Không tìm thấy!", seen[1]);
             }
         }
