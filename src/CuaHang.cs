@@ -103,14 +103,14 @@ namespace Quan_Ly_Thue_Xe
                                 XeMay ttr = LstXeMay[i];
                                 LstXeMay[i] = LstXeMay[j];
                                 LstXeMay[j] = ttr;
-                            };
+                            }
                         if (LstXeMay[i].LOAIXE == 2)
                             if (LstXeMay[i].SOGIOTHUE * LstXeMay[i].GIATHUE_250CC < LstXeMay[j].SOGIOTHUE * LstXeMay[j].GIATHUE_250CC)
                             {
                                 XeMay ttr = LstXeMay[i];
                                 LstXeMay[i] = LstXeMay[j];
                                 LstXeMay[j] = ttr;
-                            };
+                            }
                     }
         }
 
@@ -145,7 +145,7 @@ namespace Quan_Ly_Thue_Xe
                             XeMay ttr = LstXeMay[i];
                             LstXeMay[i] = LstXeMay[j];
                             LstXeMay[j] = ttr;
-                        };
+                        }
                     }
         }
 

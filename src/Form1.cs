@@ -115,7 +115,7 @@ namespace Quan_Ly_Thue_Xe
                     HoTen_Chuan += HoTen[i].ToString().ToUpper();          
                 }
             }
-            return HoTen_Chuan.ToString();
+            return HoTen_Chuan;
         }
 
         public string ChuanHoaBienSo(string BienSo)
@@ -137,7 +137,7 @@ namespace Quan_Ly_Thue_Xe
             // partial plate such as "59A" becomes "59-A".
             if (BienSo_Chuan.Length >= 2) BienSo_Chuan = BienSo_Chuan.Insert(2, "-");
             if (BienSo_Chuan.Length >= 5) BienSo_Chuan = BienSo_Chuan.Insert(5, " ");
-            return BienSo_Chuan.ToUpper().ToString();
+            return BienSo_Chuan.ToUpper();
         }
 
         /// <summary>
@@ -186,7 +186,7 @@ namespace Quan_Ly_Thue_Xe
                 {
                     // A bicycle rental is split evenly into paid now and still owed: 3 hours at
                     // 10000 gives 15000 paid and 15000 owed, with status 0 (not returned).
-                    XeDap xd = new XeDap(ChuanHoaTen(Dialog.HoTen), Dialog.SoCMND, Dialog.SoGioThue, DateTime.Now, (Dialog.SoGioThue * (double)GiaThue_XeDap) / 2, (Dialog.SoGioThue * (double)GiaThue_XeDap) / 2, 0, GiaThue_XeDap);
+                    XeDap xd = new XeDap(ChuanHoaTen(Dialog.HoTen), Dialog.SoCMND, Dialog.SoGioThue, DateTime.Now, (Dialog.SoGioThue * GiaThue_XeDap) / 2, (Dialog.SoGioThue * GiaThue_XeDap) / 2, 0, GiaThue_XeDap);
                     // The one-open-rental-per-customer rule is checked against the list view rows,
                     // so it relies on the view having been rebuilt after every change to the
                     // lists.
@@ -246,7 +246,7 @@ namespace Quan_Ly_Thue_Xe
             for (int i = 0; i < SLXeDap; i++)
             {
                 ListViewItem lvi = new ListViewItem((STT++).ToString());
-                lvi.SubItems.Add((CH.LSTXEDAP[i].NGAYGIOTHUE).ToString());
+                lvi.SubItems.Add(CH.LSTXEDAP[i].NGAYGIOTHUE.ToString());
                 lvi.SubItems.Add("Xe Đạp");
                 lvi.SubItems.Add("None");
                 lvi.SubItems.Add(CH.LSTXEDAP[i].HOTENKHACHHANG);
@@ -266,7 +266,7 @@ namespace Quan_Ly_Thue_Xe
             for (int i = 0; i < SLXeMay; i++)
             {
                 ListViewItem lvi = new ListViewItem((STT++).ToString());
-                lvi.SubItems.Add((CH.LSTXEMAY[i].NGAYGIOTHUE).ToString());
+                lvi.SubItems.Add(CH.LSTXEMAY[i].NGAYGIOTHUE.ToString());
                 // A motorbike class other than 1 or 2 adds no type cell, which shifts every later
                 // column left by one.
                 if (CH.LSTXEMAY[i].LOAIXE == 1)
