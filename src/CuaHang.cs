@@ -239,31 +239,31 @@ namespace Quan_Ly_Thue_Xe
                 // line are ignored.
                 while (Doc != "" && Doc != null)
                 {
-                    string[] TTr = Doc.Split(new char[] {'|'});
-                    DateTime ngaygior = Convert.ToDateTime(TTr[0]);
-                    int loaixe = Convert.ToInt32(TTr[1]);
-                    string bienso = TTr[2];
-                    string HotenKH = TTr[3];
-                    string CMND = TTr[4];
-                    double sogithue = Convert.ToDouble(TTr[5]);
-                    double tienTr = Convert.ToDouble(TTr[6]);
-                    double tienChuaTr = Convert.ToDouble(TTr[7]);
-                    int tinhtrang = Convert.ToInt32(TTr[8]);
+                    string[] TruongDuLieu = Doc.Split(new char[] {'|'});
+                    DateTime ngaygiothue = Convert.ToDateTime(TruongDuLieu[0]);
+                    int loaixe = Convert.ToInt32(TruongDuLieu[1]);
+                    string bienso = TruongDuLieu[2];
+                    string HotenKH = TruongDuLieu[3];
+                    string CMND = TruongDuLieu[4];
+                    double sogiothue = Convert.ToDouble(TruongDuLieu[5]);
+                    double tienTr = Convert.ToDouble(TruongDuLieu[6]);
+                    double tienChuaTr = Convert.ToDouble(TruongDuLieu[7]);
+                    int tinhtrang = Convert.ToInt32(TruongDuLieu[8]);
                     double giathue_100cc = 0, giathue_250cc = 0, giathue_xedap = 0;
                     // The type field chooses the layout: 0 is a bicycle, 1 or 2 is a motorbike, and
                     // any other value drops the row without an error.
                     if (loaixe == 0)
                     {
-                        giathue_xedap = Convert.ToDouble(TTr[9]);
-                        XeDap moi = new XeDap(HotenKH,CMND,sogithue,ngaygior,tienTr,tienChuaTr,tinhtrang,giathue_xedap);
+                        giathue_xedap = Convert.ToDouble(TruongDuLieu[9]);
+                        XeDap moi = new XeDap(HotenKH,CMND,sogiothue,ngaygiothue,tienTr,tienChuaTr,tinhtrang,giathue_xedap);
                         LstXeDap.Add(moi);
                     }
                     else
                         if (loaixe == 1 || loaixe == 2)
                         {
-                            giathue_100cc = Convert.ToDouble(TTr[9]);
-                            giathue_250cc = Convert.ToDouble(TTr[10]);
-                            XeMay moi = new XeMay(HotenKH, CMND, sogithue, ngaygior, tienTr, tienChuaTr, tinhtrang, bienso, loaixe, giathue_100cc, giathue_250cc);
+                            giathue_100cc = Convert.ToDouble(TruongDuLieu[9]);
+                            giathue_250cc = Convert.ToDouble(TruongDuLieu[10]);
+                            XeMay moi = new XeMay(HotenKH, CMND, sogiothue, ngaygiothue, tienTr, tienChuaTr, tinhtrang, bienso, loaixe, giathue_100cc, giathue_250cc);
                             LstXeMay.Add(moi);
                         }
                     Doc = s.ReadLine();
